@@ -1,0 +1,5 @@
+namespace VELSAVEL
+{
+    public partial class POS_GUI {
+    }
+}
