@@ -946,6 +946,7 @@ namespace VELSAVEL
             // 
             this.menuItemFileExit.Index = 24;
             this.menuItemFileExit.Text = "Exit                                                                             F3";
+            this.menuItemFileExit.Click += new System.EventHandler(this.buttonF3_Click);
             // 
             // menuItem2
             // 

@@ -862,7 +862,7 @@ namespace VELSAVEL
             this.textBoxPrice40.MaxLength = 9;
             this.textBoxPrice40.Name = "textBoxPrice40";
             this.textBoxPrice40.Size = new System.Drawing.Size(81, 22);
-            this.textBoxPrice40.TabIndex = 237;
+            this.textBoxPrice40.TabIndex = 238;
             this.textBoxPrice40.Text = "999999.99";
             this.textBoxPrice40.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.textBoxPrice40.KeyDown += new System.Windows.Forms.KeyEventHandler(this.textBox_KeyDown);
