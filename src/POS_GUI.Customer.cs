@@ -133,7 +133,7 @@ namespace VELSAVEL
 
         /// <summary>
         /// The phone, the header boxes and notes a line each, then the 50 rows as
-        /// "qty|part|description|tax|price|amount|cost|list|bin", a bin of "*" meaning not stocked.
+        /// "qty|part|description|tax|price|amount|cost|shop price|bin", a bin of "*" meaning not stocked.
         /// </summary>
         internal void SaveInvoice(string path)
         {
@@ -143,7 +143,7 @@ namespace VELSAVEL
                 lines.Add(box.Text);
             for (int row = 1; row <= 50; row++)
                 lines.Add(String.Join("|", TextBoxes[0, row].Text, TextBoxes[1, row].Text, TextBoxes[2, row].Text, TextBoxes[3, row].Text,
-                    TextBoxes[4, row].Text, TextBoxes[5, row].Text, Costs[row].ToString(), Lists[row].ToString(), Bins[row] ?? "*"));
+                    TextBoxes[4, row].Text, TextBoxes[5, row].Text, Costs[row].ToString(), Prices[row].ToString(), Bins[row] ?? "*"));
             File.WriteAllLines(path, lines);
             invoiceChanged = false;
         }
@@ -172,7 +172,7 @@ namespace VELSAVEL
                 for (int col = 0; col < 6; col++)
                     TextBoxes[col, row].Text = fields[col];
                 Costs[row] = decimal.Parse(fields[6]);
-                Lists[row] = decimal.Parse(fields[7]);
+                Prices[row] = decimal.Parse(fields[7]);
                 Bins[row] = fields[8].Equals("*") ? null : fields[8];
             }
             ShowLineLabels();

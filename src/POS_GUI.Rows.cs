@@ -13,11 +13,11 @@ namespace VELSAVEL
         private Xref xref;
 
         /// <summary>
-        /// Per row, from the part's listing line: cost and list price for repricing, and the stock
+        /// Per row, from the part's listing line: cost and shop price for repricing, and the stock
         /// bin (null when the part is not in the stock file).
         /// </summary>
         private decimal[] Costs = new decimal[51];
-        private decimal[] Lists = new decimal[51];
+        private decimal[] Prices = new decimal[51];
         private string[] Bins = new string[51];
 
         private int currentRow = 1;
@@ -75,7 +75,7 @@ namespace VELSAVEL
             for (int col = 0; col < 6; col++)
                 TextBoxes[col, row].Text = "";
             Costs[row] = 0.00M;
-            Lists[row] = 0.00M;
+            Prices[row] = 0.00M;
             Bins[row] = null;
         }
 
@@ -85,7 +85,7 @@ namespace VELSAVEL
             for (int col = 0; col < 6; col++)
                 TextBoxes[col, to].Text = TextBoxes[col, from].Text;
             Costs[to] = Costs[from];
-            Lists[to] = Lists[from];
+            Prices[to] = Prices[from];
             Bins[to] = Bins[from];
         }
 
@@ -127,9 +127,9 @@ namespace VELSAVEL
             string found = null;
             foreach (string line in listing)
             {
-                // Columns: company 0, prefix 11, number 15, description 29, cost 60, price 69,
-                // bin 78, qty 85.
-                if (line.Length >= 77 && !line.Substring(69, 8).Trim().Equals("SS"))
+                // Columns: company 0, prefix 11, number 15, description 31, cost 62, price 71,
+                // bin 80, qty 87.
+                if (line.Length >= 79 && !line.Substring(71, 8).Trim().Equals("SS"))
                 {
                     found = line;
                     break;
@@ -137,9 +137,9 @@ namespace VELSAVEL
             }
 
             Costs[row] = 0.00M;
-            Lists[row] = 0.00M;
+            Prices[row] = 0.00M;
             Bins[row] = null;
-            if (found == null || found.Substring(29, 30).Equals(notFoundPhrase))
+            if (found == null || found.Substring(31, 30).Equals(notFoundPhrase))
             {
                 TextBoxes[2, row].Text = notFoundPhrase;
                 TextBoxes[4, row].Text = "0.00";
@@ -148,11 +148,17 @@ namespace VELSAVEL
             {
                 // The row keeps the number as the files hold it, so selling finds it in stock.
                 TextBoxes[1, row].Text = (found.Substring(11, 3) + found.Substring(15, 15)).Trim();
-                TextBoxes[2, row].Text = found.Substring(29, 30).Trim();
-                Costs[row] = ParseDollars(found.Substring(60, 8));
-                Lists[row] = ParseDollars(found.Substring(69, 8));
-                if (found.Length >= 90 && !found.Substring(85, 5).Trim().Equals(""))
-                    Bins[row] = found.Substring(78, 6).Trim();
+                TextBoxes[2, row].Text = found.Substring(31, 30).Trim();
+                Costs[row] = ParseDollars(found.Substring(62, 8));
+                Prices[row] = ParseDollars(found.Substring(71, 8));
+                // The stock columns may stand on a later line of the same number, as when a short
+                // OMC number is listed again padded.
+                foreach (string line in listing)
+                    if (line.Length >= 92 && line.Substring(11, 19).Equals(found.Substring(11, 19)) && !line.Substring(87, 5).Trim().Equals(""))
+                    {
+                        Bins[row] = line.Substring(80, 6).Trim();
+                        break;
+                    }
                 RepriceRow(row);
             }
             RecalcRow(row);
@@ -170,7 +176,7 @@ namespace VELSAVEL
 
 
         /// <summary>
-        /// Prices a looked-up row from its cost and list price by its tax code. Returns false for
+        /// Prices a looked-up row from its cost and shop price by its tax code. Returns false for
         /// a code that is not in the tax table.
         /// </summary>
         internal bool RepriceRow(int row)
@@ -178,9 +184,9 @@ namespace VELSAVEL
             string code = TaxCodeOf(row);
             if (TaxCodes.LookupTaxCode(code).Equals("NOT FOUND           "))
                 return false;
-            // A row priced by hand has no cost or list price to work from.
-            if (Costs[row] != 0.00M || Lists[row] != 0.00M)
-                TextBoxes[4, row].Text = String.Format("{0:F2}", TaxCodes.calculateTaxCodeDiscount(Costs[row], Lists[row], code));
+            // A row priced by hand has no cost or shop price to work from.
+            if (Costs[row] != 0.00M || Prices[row] != 0.00M)
+                TextBoxes[4, row].Text = String.Format("{0:F2}", TaxCodes.calculateTaxCodeDiscount(Costs[row], Prices[row], code));
             RecalcRow(row);
             return true;
         }
