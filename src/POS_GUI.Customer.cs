@@ -29,11 +29,21 @@ namespace VELSAVEL
 
 
         /// <summary>
+        /// The phone number as shown, or "" when none was typed into the mask.
+        /// </summary>
+        private string Phone()
+        {
+            string phone = textBoxPhone.Text.Trim();
+            return phone.Trim('-', ' ').Equals("") ? "" : phone;
+        }
+
+
+        /// <summary>
         /// Fills the customer's names and address from the customer file, keyed by phone.
         /// </summary>
         internal void FillCustomer()
         {
-            string[] customer = (string[])ReadCustomers()[textBoxPhone.Text.Trim()];
+            string[] customer = (string[])ReadCustomers()[Phone()];
             if (customer == null || customer.Length < 6)
                 return;
             textBoxLastname.Text = customer[1];

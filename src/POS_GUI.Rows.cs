@@ -151,6 +151,7 @@ namespace VELSAVEL
                 TextBoxes[2, row].Text = found.Substring(31, 30).Trim();
                 Costs[row] = ParseDollars(found.Substring(62, 8));
                 Prices[row] = ParseDollars(found.Substring(71, 8));
+                TextBoxes[4, row].Text = "0.00";
                 // The stock columns may stand on a later line of the same number, as when a short
                 // OMC number is listed again padded.
                 foreach (string line in listing)

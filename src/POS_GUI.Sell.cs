@@ -73,7 +73,7 @@ namespace VELSAVEL
             string date = DateTime.Now.ToString("MM/dd/yyyy");
             List<string> log = new List<string>();
             log.Add(date + "|" + DateTime.Now.ToString("HH:mm:ss") + "|" + labelInvoiceNumber.Text + "|" + paymentType + "|"
-                + textBoxPhone.Text.Trim() + "|" + textBoxLastname.Text + "|" + textBoxFirst.Text + "|"
+                + Phone() + "|" + textBoxLastname.Text + "|" + textBoxFirst.Text + "|"
                 + textBoxSubtotal.Text + "|" + textBoxTax.Text + "|" + textBoxTotal.Text);
 
             for (int row = 1; row <= 50; row++)
@@ -104,7 +104,7 @@ namespace VELSAVEL
             }
             WriteTotals(totals);
 
-            if (!textBoxPhone.Text.Trim().Trim('-').Trim().Equals(""))
+            if (!Phone().Equals(""))
                 StoreCustomer();
 
             File.WriteAllText(dir + "pos_invoice.txt", (long.Parse(labelInvoiceNumber.Text) + 1).ToString());
@@ -184,7 +184,7 @@ namespace VELSAVEL
         private void StoreCustomer()
         {
             SortedList customers = ReadCustomers();
-            string[] customer = { textBoxPhone.Text.Trim(), textBoxLastname.Text, textBoxFirst.Text, textBoxAddress.Text, textBoxCityState.Text, textBoxZip.Text };
+            string[] customer = { Phone(), textBoxLastname.Text, textBoxFirst.Text, textBoxAddress.Text, textBoxCityState.Text, textBoxZip.Text };
             customers[customer[0]] = customer;
             List<string> lines = new List<string>();
             foreach (DictionaryEntry entry in customers)
@@ -218,7 +218,7 @@ namespace VELSAVEL
             lines.AddRange(SettingValues("HEADING"));
             lines.Add("");
             lines.Add(String.Format("Date: {0,-20} {1}", labelDate.Text, estimate ? "ESTIMATE" : "Invoice: " + labelInvoiceNumber.Text));
-            lines.Add(String.Format("Phone: {0,-14} {1} {2}", textBoxPhone.Text.Trim(), textBoxLastname.Text, textBoxFirst.Text).TrimEnd());
+            lines.Add(String.Format("Phone: {0,-14} {1} {2}", Phone(), textBoxLastname.Text, textBoxFirst.Text).TrimEnd());
             lines.Add(String.Format("Address: {0}", textBoxAddress.Text));
             lines.Add(String.Format("City,St: {0,-32} Zip: {1}", textBoxCityState.Text, textBoxZip.Text));
             lines.Add(String.Format("PO#: {0,-13} Ref#: {1}", textBoxPO.Text, textBoxRef.Text));

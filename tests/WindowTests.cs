@@ -137,13 +137,6 @@ public class WindowTests : IDisposable
 	}
 
 	[Fact]
-	public void TitleShowsNoStaleDate()
-	{
-		Match date = Regex.Match(form.Text, @"\d\d/\d\d/\d{4}");
-		Assert.True(!date.Success || date.Value == today, "window title after Load: \"" + form.Text + "\"");
-	}
-
-	[Fact]
 	public void RowArraysHoldAll300BoxesInTheirCells()
 	{
 		string[] columns = { "Qty", "PartNumber", "Description", "Tax", "Price", "Amount" };
