@@ -18,6 +18,7 @@ namespace VELSAVEL
             foreach (Control c in panel1.Controls)
                 if (c is TextBox)
                     TextBoxes[c.TabIndex % 6, c.TabIndex / 6 + 1] = (TextBox)c;
+            RememberFocus(Controls);
 
             LineLabels[1] = labelLine1;
             LineLabels[2] = labelLine2;

@@ -252,12 +252,22 @@ namespace VELSAVEL
 
         private void menuItemHelpSales_Click(object sender, EventArgs e)
         {
-            Process.Start("http://ixvovoweb.example");
+            OpenSite("http://ixvovoweb.example");
         }
 
         private void menuItemHelpSupport_Click(object sender, EventArgs e)
         {
-            Process.Start("http://ixvovosupport.example");
+            OpenSite("http://ixvovosupport.example");
+        }
+
+
+        private static void OpenSite(string url)
+        {
+            // Mono's shell execute finds no browser for an address; xdg-open is the desktop's way.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", url);
+            else
+                Process.Start(url);
         }
 
 

@@ -21,6 +21,7 @@ namespace VELSAVEL
         private string[] Bins = new string[51];
 
         private int currentRow = 1;
+        private Control lastFocused;
         private bool showBins = false;
 
 
@@ -346,8 +347,21 @@ namespace VELSAVEL
 
         private void buttonDefault_Click(object sender, EventArgs e)
         {
-            // This zero-size AcceptButton makes Enter advance to the next field.
-            this.SelectNextControl(this.ActiveControl, true, true, true, true);
+            // This zero-size AcceptButton makes Enter advance to the next field. Mono gives it the
+            // focus on Enter, so the field to advance from is the one focused before it.
+            Control from = (this.ActiveControl == buttonDefault) ? lastFocused : this.ActiveControl;
+            this.SelectNextControl(from, true, true, true, true);
+        }
+
+
+        private void RememberFocus(Control.ControlCollection controls)
+        {
+            foreach (Control c in controls)
+            {
+                if (c != buttonDefault)
+                    c.Enter += delegate (object sender, EventArgs e) { lastFocused = (Control)sender; };
+                RememberFocus(c.Controls);
+            }
         }
 
 
