@@ -118,7 +118,7 @@ public class HON_Files
 
 
 		/// <summary>
-		/// Opens a data file for reading, or returns null when it is missing.
+		/// Opens a data file for reading, or returns null when it is missing or not named yet.
 		/// </summary>
 		internal static FileStream openRead(string fileName)
 		{
@@ -145,6 +145,19 @@ public class HON_Files
 			if (length == 0)
 				return 0;
 			return fs.Length / length;
+		}
+
+		/// <summary>
+		/// Number of records in a data file; 0 when it is missing.
+		/// </summary>
+		internal static long countRecords(string fileName)
+		{
+			using (FileStream fs = openRead(fileName))
+			{
+				if (fs == null)
+					return 0;
+				return numRecords(fs, recordLength(fs));
+			}
 		}
 
 

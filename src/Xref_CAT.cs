@@ -25,25 +25,13 @@ public class Xref_CAT
 			fileName = filename;
 		}
 
-		private static FileStream open()
-		{
-			if (fileName == null)
-				return null;
-			return HON_Files.openRead(fileName);
-		}
-
 
 		/// <summary>
 		/// Number of records in the catalog file.
 		/// </summary>
 		public static long NumRecords()
 		{
-			using (FileStream fs = open())
-			{
-				if (fs == null)
-					return 0;
-				return HON_Files.numRecords(fs, HON_Files.recordLength(fs));
-			}
+			return HON_Files.countRecords(fileName);
 		}
 
 
@@ -53,7 +41,7 @@ public class Xref_CAT
 		/// </summary>
 		public static bool getPart(Xref_CAT cat)
 		{
-			using (FileStream fs = open())
+			using (FileStream fs = HON_Files.openRead(fileName))
 			{
 				if (fs == null)
 					return false;

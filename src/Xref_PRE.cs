@@ -25,25 +25,13 @@ public class Xref_PRE
 			fileName = filename;
 		}
 
-		private static FileStream open()
-		{
-			if (fileName == null)
-				return null;
-			return HON_Files.openRead(fileName);
-		}
-
 
 		/// <summary>
 		/// Number of records in the prefix file, sentinels included.
 		/// </summary>
 		public static long NumRecords()
 		{
-			using (FileStream fs = open())
-			{
-				if (fs == null)
-					return 0;
-				return HON_Files.numRecords(fs, HON_Files.recordLength(fs));
-			}
+			return HON_Files.countRecords(fileName);
 		}
 
 		private void load(string record)
@@ -63,7 +51,7 @@ public class Xref_PRE
 		/// </summary>
 		public bool validPrefix(string p)
 		{
-			using (FileStream fs = open())
+			using (FileStream fs = HON_Files.openRead(fileName))
 			{
 				if (fs == null)
 					return false;
@@ -82,7 +70,7 @@ public class Xref_PRE
 		/// </summary>
 		public Xref_PRE getRecord(int r)
 		{
-			using (FileStream fs = open())
+			using (FileStream fs = HON_Files.openRead(fileName))
 			{
 				if (fs != null)
 				{
