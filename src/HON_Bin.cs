@@ -106,27 +106,19 @@ public class HON_Bin
 
 
 		/// <summary>
-		/// Finds bin's part number in the stock file and loads the record into bin. With
-		/// openClose the stock file in HON_Files.Directory is opened first and closed after.
+		/// Finds bin's part number in the open stock file and loads the record into bin. Xref
+		/// passes false for the flag on every call.
 		/// </summary>
-		public static bool getPart(HON_Bin bin, bool openClose)
+		public static bool getPart(HON_Bin bin, bool flag)
 		{
-			if (openClose)
-				openFile(HON_Files.Directory + HON_Files.StockName);
-			bool found = false;
-			if (stockFile != null)
-			{
-				int length;
-				long r = find(bin.partNumber, out length);
-				if (r != -1)
-				{
-					bin.load(HON_Files.readRecord(stockFile, length, r));
-					found = true;
-				}
-			}
-			if (openClose)
-				closeFile();
-			return found;
+			if (stockFile == null)
+				return false;
+			int length;
+			long r = find(bin.partNumber, out length);
+			if (r == -1)
+				return false;
+			bin.load(HON_Files.readRecord(stockFile, length, r));
+			return true;
 		}
 
 

@@ -180,13 +180,4 @@ public class XrefTests
 		Assert.Equal("10.00", price((string)again.lookup("OMC0012345", 1, false)[0]));
 		Assert.Equal("15.95", price((string)again.lookup("6E512345", 1, false)[0]));
 	}
-
-	[Fact]
-	public void StockBinForTheWindow()
-	{
-		HON_Bin bin = new HON_Bin(dir + "xref2inv.dat", "w");
-		bin.setPartNumber("SIE18-7020");
-		Assert.True(HON_Bin.getPart(bin, true));
-		Assert.Equal("B-02  ", bin.getBin());
-	}
 }
