@@ -140,11 +140,9 @@ namespace VELSAVEL
             Costs[row] = 0.00M;
             Prices[row] = 0.00M;
             Bins[row] = null;
+            TextBoxes[4, row].Text = "0.00";
             if (found == null || found.Substring(31, 30).Equals(notFoundPhrase))
-            {
                 TextBoxes[2, row].Text = notFoundPhrase;
-                TextBoxes[4, row].Text = "0.00";
-            }
             else
             {
                 // The row keeps the number as the files hold it, so selling finds it in stock.
@@ -152,7 +150,6 @@ namespace VELSAVEL
                 TextBoxes[2, row].Text = found.Substring(31, 30).Trim();
                 Costs[row] = ParseDollars(found.Substring(62, 8));
                 Prices[row] = ParseDollars(found.Substring(71, 8));
-                TextBoxes[4, row].Text = "0.00";
                 // The stock columns may stand on a later line of the same number, as when a short
                 // OMC number is listed again padded.
                 foreach (string line in listing)
