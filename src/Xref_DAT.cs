@@ -36,8 +36,6 @@ public class Xref_DAT
 		private static ArrayList crossNumbers(string partNumber)
 		{
 			ArrayList found = new ArrayList();
-			if (fileName == null)
-				return found;
 			using (FileStream fs = HON_Files.openRead(fileName))
 			{
 				if (fs == null)
