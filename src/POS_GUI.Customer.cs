@@ -128,10 +128,16 @@ namespace VELSAVEL
         private void menuItemSaveInvoice_Click(object sender, EventArgs e)
         {
             SaveFileDialog dialog = new SaveFileDialog();
+            if (PickInvoiceFile(dialog))
+                SaveInvoice(dialog.FileName);
+        }
+
+
+        private static bool PickInvoiceFile(FileDialog dialog)
+        {
             dialog.InitialDirectory = HON_Files.Directory;
             dialog.Filter = "Invoices (*.inv)|*.inv|All files (*.*)|*.*";
-            if (dialog.ShowDialog() == DialogResult.OK)
-                SaveInvoice(dialog.FileName);
+            return dialog.ShowDialog() == DialogResult.OK;
         }
 
 
@@ -162,9 +168,7 @@ namespace VELSAVEL
         private void menuItemLoadInvoice_Click(object sender, EventArgs e)
         {
             OpenFileDialog dialog = new OpenFileDialog();
-            dialog.InitialDirectory = HON_Files.Directory;
-            dialog.Filter = "Invoices (*.inv)|*.inv|All files (*.*)|*.*";
-            if (dialog.ShowDialog() == DialogResult.OK)
+            if (PickInvoiceFile(dialog))
                 LoadInvoice(dialog.FileName);
         }
 
