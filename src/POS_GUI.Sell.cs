@@ -12,7 +12,6 @@ namespace VELSAVEL
     {
         private List<string> printLines;
         private int printLine;
-        private bool printLogo;
 
         private void menuItemSellCash_Click(object sender, EventArgs e)
         {
@@ -244,7 +243,7 @@ namespace VELSAVEL
         {
             printLines = InvoicePageLines(estimate);
             PrintDocument document = new PrintDocument();
-            document.BeginPrint += delegate { printLine = 0; printLogo = true; };
+            document.BeginPrint += delegate { printLine = 0; };
             document.PrintPage += document_PrintPage;
             return document;
         }
@@ -254,7 +253,7 @@ namespace VELSAVEL
         {
             float y = e.MarginBounds.Top;
             List<string> logo = SettingValues("LOGO");
-            if (printLogo && logo.Count > 0 && File.Exists(Path.Combine(HON_Files.Directory, logo[0])))
+            if (printLine == 0 && logo.Count > 0 && File.Exists(Path.Combine(HON_Files.Directory, logo[0])))
             {
                 using (Image image = Image.FromFile(Path.Combine(HON_Files.Directory, logo[0])))
                 {
@@ -262,7 +261,6 @@ namespace VELSAVEL
                     y += image.Height;
                 }
             }
-            printLogo = false;
 
             using (Font font = new Font("Courier New", 9.0F))
             {
