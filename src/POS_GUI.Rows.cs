@@ -147,17 +147,18 @@ namespace VELSAVEL
             {
                 // The row keeps the number as the files hold it, so selling finds it in stock.
                 TextBoxes[1, row].Text = (found.Substring(11, 3) + found.Substring(15, 15)).Trim();
-                TextBoxes[2, row].Text = found.Substring(31, 30).Trim();
-                Costs[row] = ParseDollars(found.Substring(62, 8));
-                Prices[row] = ParseDollars(found.Substring(71, 8));
                 // The stock columns may stand on a later line of the same number, as when a short
-                // OMC number is listed again padded.
+                // OMC number is listed again padded: that line's description, cost and price stand.
                 foreach (string line in listing)
                     if (line.Length >= 92 && line.Substring(11, 19).Equals(found.Substring(11, 19)) && !line.Substring(87, 5).Trim().Equals(""))
                     {
+                        found = line;
                         Bins[row] = line.Substring(80, 6).Trim();
                         break;
                     }
+                TextBoxes[2, row].Text = found.Substring(31, 30).Trim();
+                Costs[row] = ParseDollars(found.Substring(62, 8));
+                Prices[row] = ParseDollars(found.Substring(71, 8));
                 RepriceRow(row);
             }
             RecalcRow(row);

@@ -160,6 +160,12 @@ public class WindowTests : IDisposable
 		Hashtable perCode = form.CodeTotals();
 		Assert.Equal(new[] { 25.00M, 6.76M }, new[] { (decimal)perCode[" "], (decimal)perCode["D"] });
 		Assert.Equal(new[] { "31.76", "1.75", "33.51" }, Totals());
+
+		Row(3, "1", "OMC54321");                           // short: the padded stock line's values stand
+		Row(4, "1", "OMC0054321");                         // locked stock record
+		Assert.Equal(new[] { "1", "OMC0054321", "SHOP IMPELLER KIT", "", "29.95", "29.95" }, Cells(3));
+		Assert.Equal(Cells(4), Cells(3));
+		Assert.Equal(new[] { "A-02", "A-02" }, new[] { Field<string[]>("Bins")[3], Field<string[]>("Bins")[4] });
 	}
 
 	[Theory]
