@@ -239,8 +239,10 @@ public partial class TaxCodes : Form
         int TextX = (t.TabIndex-1)%5 + 1;
 
         // Formats the value to two decimals on leaving the box, so "1" becomes "1.00". Empty or
-        // non-numeric text makes decimal.Parse throw.
-        TextBoxes[TextX,TextY].Text = String.Format("{0,2:F2}", decimal.Parse(TextBoxes[TextX,TextY].Text.Trim()));
+        // non-numeric text counts as zero.
+        decimal value;
+        decimal.TryParse(TextBoxes[TextX,TextY].Text.Trim(), out value);
+        TextBoxes[TextX,TextY].Text = String.Format("{0,2:F2}", value);
     }
 
 
@@ -252,7 +254,9 @@ public partial class TaxCodes : Form
         int TextX = (t.TabIndex-1)%5 + 1;
 
         // Rates keep four decimals to fill the seven-character column, e.g. "7.0000".
-        TextBoxes[TextX,TextY].Text = String.Format("{0,2:F4}", decimal.Parse(TextBoxes[TextX,TextY].Text.Trim()));
+        decimal value;
+        decimal.TryParse(TextBoxes[TextX,TextY].Text.Trim(), out value);
+        TextBoxes[TextX,TextY].Text = String.Format("{0,2:F4}", value);
     }
 
 

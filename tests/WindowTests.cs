@@ -229,6 +229,23 @@ public class WindowTests : IDisposable
 		Assert.Equal(new[] { "57.95", "2.56", "60.51" }, Totals());
 	}
 
+	[Fact]
+	public void TaxCodesDialogTakesABlankOrUnreadableFigureAsZero()
+	{
+		using (TaxCodes dialog = new TaxCodes())
+		{
+			TextBox[,] boxes = (TextBox[,])typeof(TaxCodes).GetField("TextBoxes", Private).GetValue(dialog);
+			boxes[3, 1].Text = "";                         // rate of the blank code
+			boxes[4, 1].Text = "x";                        // its maximum
+			typeof(TaxCodes).GetMethod("textBox3_20_Leave", Private).Invoke(dialog, new object[] { boxes[3, 1], EventArgs.Empty });
+			typeof(TaxCodes).GetMethod("textBox5_20_Leave", Private).Invoke(dialog, new object[] { boxes[4, 1], EventArgs.Empty });
+			Assert.Equal(new[] { "0.0000", "0.00" }, new[] { boxes[3, 1].Text, boxes[4, 1].Text });
+			typeof(TaxCodes).GetMethod("buttonSave_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
+		}
+		Row(1, "2", "OMC0012345");
+		Assert.Equal(new[] { "25.00", "0.00", "25.00" }, Totals());
+	}
+
 	[Theory]
 	[InlineData("textBoxQty_KeyPress", "0123456789-\b", ".a $")]
 	[InlineData("textBoxDollars_KeyPress", "0123456789-.\b", "a $,")]
