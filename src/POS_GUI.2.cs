@@ -1109,6 +1109,7 @@ textBoxDescription22.TabIndex = 128;
             textBoxQty12.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             textBoxQty12.Location = new System.Drawing.Point(85, 309);
             textBoxQty12.Margin = new System.Windows.Forms.Padding(4);
+            textBoxQty12.MaxLength = 4;
             textBoxQty12.Name = "textBoxQty12";
             textBoxQty12.Size = new System.Drawing.Size(42, 22);
             textBoxQty12.TabIndex = 66;

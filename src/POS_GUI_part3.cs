@@ -415,6 +415,7 @@ namespace VELSAVEL
             this.textBoxQty32.Font = new Font("Courier New", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.textBoxQty32.Location = new System.Drawing.Point(85, 869);
             this.textBoxQty32.Margin = new System.Windows.Forms.Padding(4);
+            this.textBoxQty32.MaxLength = 4;
             this.textBoxQty32.Name = "textBoxQty32";
             this.textBoxQty32.Size = new System.Drawing.Size(42, 22);
             this.textBoxQty32.TabIndex = 186;

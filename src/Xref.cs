@@ -109,6 +109,9 @@ public class Xref
 			DateTime myDT;
 			try
 			{
+				// GetLastWriteTime gives a 1601 date, not an exception, for a missing file.
+				if (!System.IO.File.Exists(HON_Files.Directory + HON_Files.PriceName))
+					throw new FileNotFoundException();
 				myDT = System.IO.File.GetLastWriteTime(
 					HON_Files.Directory + HON_Files.PriceName);
 			}
@@ -132,6 +135,9 @@ public class Xref
 			DateTime myDT;
 			try
 			{
+				// GetLastWriteTime gives a 1601 date, not an exception, for a missing file.
+				if (!System.IO.File.Exists(HON_Files.Directory + HON_Files.PriceName))
+					throw new FileNotFoundException();
 				myDT = System.IO.File.GetLastWriteTime(
 					HON_Files.Directory + HON_Files.PriceName);
 			}
@@ -154,6 +160,9 @@ public class Xref
 			DateTime myDT;
 			try
 			{
+				// GetLastWriteTime gives a 1601 date, not an exception, for a missing file.
+				if (!System.IO.File.Exists(HON_Files.Directory + HON_Files.StockName))
+					throw new FileNotFoundException();
 				myDT = System.IO.File.GetLastWriteTime(
 					HON_Files.Directory + HON_Files.StockName);
 			}
@@ -725,10 +734,7 @@ public class Xref
 							{
 								noResultPhrase = description;
 								distPrepouts = myBIN.get8CostPriceString();
-								// For these prefixes a locked stock record prices from the list
-								// price for both arguments, unlike the OMC and MER branches, which
-								// pass cost and list.
-								customPrice = HON_Files.get8CustomPriceString(catPre, listPrice, listPrice);
+								customPrice = HON_Files.get8CustomPriceString(catPre, costPrice, listPrice);
 							}
 							else
 							{
@@ -984,7 +990,7 @@ public class Xref
 
 			// Numbers starting with F or M, and a lone "-", have no group block and are taken
 			// whole, cut to nine characters.
-			if ((partNumber.Equals("-")) || (partNumber.Substring(0,1).Equals("F")) || (partNumber.Substring(0,1).Equals("M")))
+			if ((partNumber.Equals("-")) || (partNumber.StartsWith("F")) || (partNumber.StartsWith("M")))
 			{
 				left = "    ";
 				partNumber = partNumber + "         ";
@@ -1135,10 +1141,10 @@ public class Xref
 			{
 				string pr = pn.Substring(0, 3);
 				string noPrEntry = pn.Substring(3);
-				// When the stored number has a group prefix whose hyphen is at index 3 or earlier,
+				// When the stored number has a group prefix whose hyphen is at index 4 or earlier,
 				// the group is dropped to match the stock key. A missing hyphen gives -1, so the
 				// full number is kept.
-				if (noPrEntry.IndexOf('-') < 4)
+				if (noPrEntry.IndexOf('-') < 5)
 				{
 					noPrEntry = noPrEntry.Substring(noPrEntry.IndexOf('-') + 1);
 					pn = pr + noPrEntry.PadRight(15);
@@ -1302,10 +1308,10 @@ public class Xref
 					uPN = "MER" + uPN.Substring(uPN.IndexOf('-')+1).PadRight(15);
 				}
 				string catString = uPN.Substring(3,9);
-				myCAT.setPartNumber(catString);
+				myCAT.setPartNumber("MER" + catString);
 				if (Xref_CAT.getPart(myCAT))
 				{
-					uPN = "MER" + myCAT.getPartNumber();
+					uPN = myCAT.getPartNumber();
 					addToStack(uPN);
 				}
 				else

@@ -42,10 +42,22 @@ public class XrefTests
 	[InlineData("18-7020", "SIE 18-7020", "FUEL FILTER", "7.95", "B-02")]				// found by the prefix loop
 	[InlineData("OMC0054321", "OMC 0054321", "SHOP IMPELLER KIT", "29.95", "A-02")]	// locked stock record
 	[InlineData("XYZ999", "HUG XYZ999", "NOT IN CURRENT PRICE FILE.....", "NLA", "")]
+	[InlineData("  ", "HUG", "NOT IN CURRENT PRICE FILE.....", "NLA", "")]					// blank
 	public void LookupFirstLine(string pn, string num, string desc, string pr, string bn)
 	{
 		string first = lookup(pn)[0];
 		Assert.Equal(new[] { num, desc, pr, bn }, new[] { number(first), description(first), price(first), bin(first) });
+	}
+
+	[Fact]
+	public void LockedStockRecordOfAnotherPrefixMarksUpItsOwnCost()
+	{
+		// A locked YAM record (cost 8.00, list 12.00) before the end sentinel; markup YAM 1.40.
+		string[] stock = File.ReadAllLines(dir + "xref2inv.dat");
+		string locked = "YAM6E5-12345-00-00D-04  SHOP OIL FILTER                   8.00   12.00    3    0                    Y";
+		File.WriteAllLines(dir + "xref2inv.dat", stock.Take(stock.Length - 1).Concat(new[] { locked, stock.Last() }));
+		string first = lookup("6E512345")[0];
+		Assert.Equal(new[] { "SHOP OIL FILTER", "11.20", "D-04" }, new[] { description(first), price(first), bin(first) });
 	}
 
 	[Theory]
