@@ -955,11 +955,11 @@ namespace VELSAVEL {
             // textBoxQty50
             // 
             textBoxQty50.AcceptsReturn = true;
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeRows36To50();
+            InitializeRows22To36();
+            InitializeRows8To22();
+            InitializeRows1To8AndMenus();
+            InitializeCustomerAndForm();
         }
     }
 }

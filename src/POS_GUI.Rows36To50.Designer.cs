@@ -7,7 +7,7 @@ namespace VELSAVEL
 {
     public partial class POS_GUI : Form
     {
-        private void InitializeComponentPart2()
+        private void InitializeRows36To50()
         {
             this.textBoxQty50.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.textBoxQty50.Location = new System.Drawing.Point(85, 1373);

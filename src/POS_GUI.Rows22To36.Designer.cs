@@ -11,8 +11,8 @@ namespace VELSAVEL
     // Main POS Graphical User Interface Form
     public partial class POS_GUI : Form
     {
-        #region Constructors
-        private void InitializeComponentPart3()
+        #region Designer generated code
+        private void InitializeRows22To36()
         {
             //
             // textBoxPrice36

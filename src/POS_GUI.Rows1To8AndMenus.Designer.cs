@@ -14,7 +14,7 @@ namespace VELSAVEL
         /// <summary>
         /// Every invoice row box shares the same KeyDown and Leave handlers.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeRows1To8AndMenus()
         {
             // 
             // textBoxAmount8

@@ -5,16 +5,15 @@ using System.Drawing;
 namespace VELSAVEL
 {
   /// <summary>
-  /// POS_GUI.cs - POS_GUI main class
+  /// Customer boxes, column headings and the form's own properties.
   /// </summary>
   public partial class POS_GUI : Form
   {
     /// <summary>
     /// Run after the controls are created; this part resumes the form's layout.
     /// </summary>
-    void InitializeComponentPart6()
+    void InitializeCustomerAndForm()
     {
-//... PART 6 ...//
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(POS_GUI));
 
 			// labelFirst

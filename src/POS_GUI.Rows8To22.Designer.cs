@@ -3,7 +3,7 @@ namespace VELSAVEL {
         /// <summary>
         /// Rows sit 28 pixels apart; tab order runs quantity through amount.
         /// </summary>
-        private void InitializeComponentPart4() {
+        private void InitializeRows8To22() {
 textBoxDescription22.TabIndex = 128;
             textBoxDescription22.Text = "DESCRIPTION23456789012345678901";
             textBoxDescription22.KeyDown += new System.Windows.Forms.KeyEventHandler(textBox_KeyDown);
