@@ -769,20 +769,20 @@ namespace VELSAVEL
             // mainMenu1
             // 
             this.mainMenu1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-            this.menuItem1,
-            this.menuItem2,
-            this.menuItem3,
-            this.menuItem4});
+            this.menuItemFile,
+            this.menuItemView,
+            this.menuItemReports,
+            this.menuItemHelp});
             // 
-            // menuItem1
+            // menuItemFile
             // 
-            this.menuItem1.Index = 0;
-            this.menuItem1.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.menuItemFile.Index = 0;
+            this.menuItemFile.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItemClearInvoice,
             this.menuItemFileSeparator1,
             this.menuItemImportPickList,
             this.menuItemExportToNotepad,
-            this.menuItemFileSepatator2,
+            this.menuItemFileSeparator2,
             this.menuItemSaveInvoice,
             this.menuItemLoadInvoice,
             this.menuItemFileSeparator2B,
@@ -803,7 +803,7 @@ namespace VELSAVEL
             this.menuItemEditPOSSettings,
             this.menuItem5,
             this.menuItemFileExit});
-            this.menuItem1.Text = "File";
+            this.menuItemFile.Text = "File";
             // 
             // menuItemClearInvoice
             // 
@@ -828,10 +828,10 @@ namespace VELSAVEL
             this.menuItemExportToNotepad.Text = "Export To Notepad";
             this.menuItemExportToNotepad.Click += new System.EventHandler(this.menuItemExportToNotepad_Click);
             // 
-            // menuItemFileSepatator2
+            // menuItemFileSeparator2
             // 
-            this.menuItemFileSepatator2.Index = 4;
-            this.menuItemFileSepatator2.Text = "-";
+            this.menuItemFileSeparator2.Index = 4;
+            this.menuItemFileSeparator2.Text = "-";
             // 
             // menuItemSaveInvoice
             // 
@@ -948,10 +948,10 @@ namespace VELSAVEL
             this.menuItemFileExit.Text = "Exit                                                                             F3";
             this.menuItemFileExit.Click += new System.EventHandler(this.buttonF3_Click);
             // 
-            // menuItem2
+            // menuItemView
             // 
-            this.menuItem2.Index = 1;
-            this.menuItem2.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.menuItemView.Index = 1;
+            this.menuItemView.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItemViewToggleBinLocations,
             this.menuItem6,
             this.menuItemStatisticsDaily,
@@ -964,7 +964,7 @@ namespace VELSAVEL
             this.menuItem13,
             this.menuItemPOSDAILY,
             this.menuItemCashboxReport});
-            this.menuItem2.Text = "View";
+            this.menuItemView.Text = "View";
             // 
             // menuItemViewToggleBinLocations
             // 
@@ -1034,17 +1034,17 @@ namespace VELSAVEL
             this.menuItemCashboxReport.Text = "View Transaction Log and Cashbox Report  (option to delete Transaction Log)";
             this.menuItemCashboxReport.Click += new System.EventHandler(this.menuItemCashboxReport_Click);
             // 
-            // menuItem3
+            // menuItemReports
             // 
-            this.menuItem3.Index = 2;
-            this.menuItem3.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.menuItemReports.Index = 2;
+            this.menuItemReports.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItemEOD,
             this.menuItemEOM,
             this.menuItemEOY,
             this.menuItem7,
             this.menuItemExportCustomers,
             this.menuItemExportTXT});
-            this.menuItem3.Text = "Reports";
+            this.menuItemReports.Text = "Reports";
             // 
             // menuItemEOD
             // 
@@ -1081,10 +1081,10 @@ namespace VELSAVEL
             this.menuItemExportTXT.Text = "Export Customer list as a customers.txt file";
             this.menuItemExportTXT.Click += new System.EventHandler(this.menuItemExportTXT_Click);
             // 
-            // menuItem4
+            // menuItemHelp
             // 
-            this.menuItem4.Index = 3;
-            this.menuItem4.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
+            this.menuItemHelp.Index = 3;
+            this.menuItemHelp.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
             this.menuItemHelpHelp,
             this.menuItem17,
             this.menuItemHelpSales,
@@ -1093,7 +1093,7 @@ namespace VELSAVEL
             this.menuItem20,
             this.menuItemHelpLicenseUnlock,
             this.menuItemHelpAbout});
-            this.menuItem4.Text = "Help";
+            this.menuItemHelp.Text = "Help";
             // 
             // menuItemHelpHelp
             // 

@@ -234,14 +234,14 @@ textBoxDescription22.TabIndex = 128;
             textBoxQty20.Leave += new System.EventHandler(textBox_Leave);
             
             //
-            // label18
+            // labelLine18
             //
-            label18.AutoSize = true;
-            label18.Location = new System.Drawing.Point(3, 480);
-            label18.Name = "label18";
-            label18.Size = new System.Drawing.Size(64, 16);
-            label18.TabIndex = 132;
-            label18.Text = "Line 18";
+            labelLine18.AutoSize = true;
+            labelLine18.Location = new System.Drawing.Point(3, 480);
+            labelLine18.Name = "labelLine18";
+            labelLine18.Size = new System.Drawing.Size(64, 16);
+            labelLine18.TabIndex = 132;
+            labelLine18.Text = "Line 18";
             
             //
             // labelLine19
@@ -254,14 +254,14 @@ textBoxDescription22.TabIndex = 128;
             labelLine19.Text = "Line 19";
             
             //
-            // label17
+            // labelLine17
             //
-            label17.AutoSize = true;
-            label17.Location = new System.Drawing.Point(3, 452);
-            label17.Name = "label17";
-            label17.Size = new System.Drawing.Size(64, 16);
-            label17.TabIndex = 130;
-            label17.Text = "Line 17";
+            labelLine17.AutoSize = true;
+            labelLine17.Location = new System.Drawing.Point(3, 452);
+            labelLine17.Name = "labelLine17";
+            labelLine17.Size = new System.Drawing.Size(64, 16);
+            labelLine17.TabIndex = 130;
+            labelLine17.Text = "Line 17";
             
             //
             // labelLine16
