@@ -29,7 +29,7 @@ public class Xref
         /// The stack has room for 999 entries. addToStack stops at stackMax, but insertInStack has
         /// no bound check.
         /// </summary>
-        public string[] stack = new string[999];
+        public string[] stack = new string[stackMax];
         private int stackPointer = -1;
         private int stackSize = 0;
 		internal ArrayList multiList1 = new ArrayList();
@@ -183,9 +183,7 @@ public class Xref
 		/// <returns>String count</returns>
 		public static string PriceFileCount() 
 		{
-			string temp;
-			temp = string.Format("{0,10:N0}",Xref_CAT.NumRecords());
-			return temp;
+			return string.Format("{0,10:N0}",Xref_CAT.NumRecords());
 		}
 
 
@@ -283,8 +281,7 @@ public class Xref
 		/// <returns>Company Name</returns>
 		public string getCompanyName()
 		{
-			string temp = HON_Files.CompanyName;
-			return temp;
+			return HON_Files.CompanyName;
 		}
 
 
@@ -348,10 +345,10 @@ public class Xref
 			string fp = partNo.Substring(0, 3);
 
 			// Used for detecting valid stack places
-			int yamahaSeekLine = Xref.stackMax;
+			int additionalInfoLine = Xref.stackMax;
 			int distributorSeekLine = Xref.stackMax;
 			int originalSeekLine = 0;
-			int yamahaPackagesFound = 0;
+			int packagesFound = 0;
 
 			// Prices to be found
 			string bin;
@@ -360,7 +357,7 @@ public class Xref
 			string qty;
 			string notes;
 			string ytd;
-			string lock2;
+			string lockFlag;
 			string noResultPhrase = "NOT IN CURRENT PRICE FILE.....";
 			string customPrice;
 			string distPrepouts = "     NLA";
@@ -407,7 +404,7 @@ public class Xref
 					qty = myBIN.get5QtyString();
 					notes = myBIN.getNotes();
 					ytd = myBIN.get5YTDString();
-					lock2 = myBIN.getLock();
+					lockFlag = myBIN.getLock();
 
 					distPrepouts = myBIN.get8CostPriceString();
 					customPrice = HON_Files.get8CustomPriceString(catPre, costPrice, listPrice);
@@ -425,7 +422,7 @@ public class Xref
 					qty = "     ";
 					notes = "                    ";
 					ytd = "     ";
-					lock2 = "N";
+					lockFlag = "N";
 						
 				}
 
@@ -446,7 +443,7 @@ public class Xref
 					{
 						// A stock record with lock "Y" overrides the catalog description and
 						// prices with the shop's own values.
-						if (lock2.Equals("Y"))
+						if (lockFlag.Equals("Y"))
 						{
 							noResultPhrase = description;
 							distPrepouts = myBIN.get8CostPriceString();
@@ -480,14 +477,14 @@ public class Xref
 							// new number is inserted right after the current entry so it is
 							// searched next, which gives a depth-first chain.
 							insertInStack(catPre + myCAT.getDescription().Substring(2, 15), stackPointer+1);
-							yamahaPackagesFound++;
+							packagesFound++;
 						}
 						// A ">>" description carries a full 18-character number, prefix included,
 						// so no prefix is added here.
 						if (myCAT.getDescription().Substring(0, 2).Equals(">>"))
 						{
 							insertInStack(myCAT.getDescription().Substring(2, 18), stackPointer+1);
-							yamahaPackagesFound++;
+							packagesFound++;
 						}
 					}
 					
@@ -507,8 +504,8 @@ public class Xref
 					}
 
 					// Return to normal depth in the tree
-					if (((stackPointer == yamahaPackagesFound) && (level == 1)) 
-										|| ((stackPointer == yamahaPackagesFound) && (level == 2)) 
+					if (((stackPointer == packagesFound) && (level == 1)) 
+										|| ((stackPointer == packagesFound) && (level == 2)) 
 											|| ((stackPointer < 2) && (isFirst != false) && (level == 2)) || (level == 3))
 					{
 						myDAT.setPartNumber(stack[stackPointer]);
@@ -561,7 +558,7 @@ public class Xref
 						// We did end up in the searching stack
 						if (catSearch("OMC", omcPart + "        "))
 						{
-							if (lock2.Equals("Y"))
+							if (lockFlag.Equals("Y"))
 							{
 								noResultPhrase = description;
 								distPrepouts = myBIN.get8CostPriceString();
@@ -667,12 +664,11 @@ public class Xref
 
 									// The Mercury replacement number is nine characters after the
 									// arrow, matching the nine-character Mercury key.
-									String ss = catPre + myCAT.getDescription().Substring(2, 9);
-									insertInStack(ss, stackPointer + 1);
+									insertInStack(catPre + myCAT.getDescription().Substring(2, 9), stackPointer + 1);
 								}
 								else		// NOT SUPERSEDE
 								{
-									if (lock2.Equals("Y"))
+									if (lockFlag.Equals("Y"))
 									{
 										noResultPhrase = description;
 										distPrepouts = myBIN.get8CostPriceString();
@@ -730,7 +726,7 @@ public class Xref
 						myCAT.setPartNumber(partNo);
 						if ((Xref_CAT.getPart(myCAT)))
 						{
-							if (lock2.Equals("Y"))
+							if (lockFlag.Equals("Y"))
 							{
 								noResultPhrase = description;
 								distPrepouts = myBIN.get8CostPriceString();
@@ -796,12 +792,12 @@ public class Xref
 						}
 					}
 
-					// The first entry that does not lead to a supersede sets yamahaSeekLine to the
-					// current stack size. The "ADDITIONAL INFORMATION" separator is printed where
-					// the entries added after that point begin.
-					if ((yamahaSeekLine == stackMax) && (!summed))		// If no search must have been done, summed is false
+					// The first entry that does not lead to a supersede sets additionalInfoLine to
+					// the current stack size. The "ADDITIONAL INFORMATION" separator is printed
+					// where the entries added after that point begin.
+					if ((additionalInfoLine == stackMax) && (!summed))		// If no search must have been done, summed is false
 					{
-						yamahaSeekLine = stackSize;
+						additionalInfoLine = stackSize;
 						summed = false;
 					}
 
@@ -812,9 +808,9 @@ public class Xref
 
 
 				// Mark where the additional information starts.
-				if ((stackPointer == yamahaSeekLine) && (stackPointer < stackSize))
+				if ((stackPointer == additionalInfoLine) && (stackPointer < stackSize))
 				{
-					yamahaSeekLine = stackMax;
+					additionalInfoLine = stackMax;
 					multiList1.Add("----------" + ' ' + "---" + ' ' + "---------------" + ' ' + "ADDITIONAL INFORMATION -------" + ' ' + "--------" + ' ' + "--------");
 					multiListLine++;
 				}
@@ -1169,7 +1165,6 @@ public class Xref
 		public virtual ArrayList POS_upc_search(string pn)
 		{
 			ArrayList alist = new ArrayList();
-			alist.Clear();
 
 			myDAT.setPartNumber(pn);
 			ArrayList UPCfound = Xref_DAT.getPartUPC(myDAT);
@@ -1210,10 +1205,9 @@ public class Xref
 		public virtual ArrayList lookup(string pn, int level, bool reverseSupersede)
 		{
 
-			// clearAL is the same list object as multiList1, so this empties the list returned by
-			// the previous lookup. Callers holding that list see it cleared.
-			ArrayList clearAL = multiList1;
-			clearAL.RemoveRange(0, clearAL.Count);
+			// This empties the list returned by the previous lookup, so callers holding that list
+			// see it cleared.
+			multiList1.Clear();
 
 			// The stack is logically reset by its counters. Old strings beyond stackSize stay in
 			// the array but are never compared.
