@@ -174,7 +174,7 @@ namespace VELSAVEL
             this.textBox3_01.TabIndex = 3;
             this.textBox3_01.Text = "7.0000";
             this.textBox3_01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_01.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_01.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox4_01
             // 
@@ -187,7 +187,7 @@ namespace VELSAVEL
             this.textBox4_01.TabIndex = 4;
             this.textBox4_01.Text = "0.00";
             this.textBox4_01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_01.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_01.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox5_01
             // 
@@ -200,7 +200,7 @@ namespace VELSAVEL
             this.textBox5_01.TabIndex = 5;
             this.textBox5_01.Text = "1.00";
             this.textBox5_01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_01.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_01.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // label1
             // 
@@ -263,7 +263,7 @@ namespace VELSAVEL
             this.textBox5_02.TabIndex = 10;
             this.textBox5_02.Text = "1.00";
             this.textBox5_02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_02.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_02.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_02
             // 
@@ -276,7 +276,7 @@ namespace VELSAVEL
             this.textBox4_02.TabIndex = 9;
             this.textBox4_02.Text = "0.00";
             this.textBox4_02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_02.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_02.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_02
             // 
@@ -289,7 +289,7 @@ namespace VELSAVEL
             this.textBox3_02.TabIndex = 8;
             this.textBox3_02.Text = "7.0000";
             this.textBox3_02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_02.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_02.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_02
             // 
@@ -324,7 +324,7 @@ namespace VELSAVEL
             this.textBox5_03.TabIndex = 15;
             this.textBox5_03.Text = "1.00";
             this.textBox5_03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_03.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_03.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_03
             // 
@@ -337,7 +337,7 @@ namespace VELSAVEL
             this.textBox4_03.TabIndex = 14;
             this.textBox4_03.Text = "0.00";
             this.textBox4_03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_03.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_03.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_03
             // 
@@ -350,7 +350,7 @@ namespace VELSAVEL
             this.textBox3_03.TabIndex = 13;
             this.textBox3_03.Text = "0.0000";
             this.textBox3_03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_03.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_03.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_03
             // 
@@ -385,7 +385,7 @@ namespace VELSAVEL
             this.textBox5_04.TabIndex = 20;
             this.textBox5_04.Text = "0.85";
             this.textBox5_04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_04.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_04.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_04
             // 
@@ -398,7 +398,7 @@ namespace VELSAVEL
             this.textBox4_04.TabIndex = 19;
             this.textBox4_04.Text = "0.00";
             this.textBox4_04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_04.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_04.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_04
             // 
@@ -411,7 +411,7 @@ namespace VELSAVEL
             this.textBox3_04.TabIndex = 18;
             this.textBox3_04.Text = "0.0000";
             this.textBox3_04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_04.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_04.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_04
             // 
@@ -446,7 +446,7 @@ namespace VELSAVEL
             this.textBox5_05.TabIndex = 25;
             this.textBox5_05.Text = "0.85";
             this.textBox5_05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_05.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_05.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_05
             // 
@@ -459,7 +459,7 @@ namespace VELSAVEL
             this.textBox4_05.TabIndex = 24;
             this.textBox4_05.Text = "0.00";
             this.textBox4_05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_05.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_05.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_05
             // 
@@ -472,7 +472,7 @@ namespace VELSAVEL
             this.textBox3_05.TabIndex = 23;
             this.textBox3_05.Text = "7.0000";
             this.textBox3_05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_05.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_05.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_05
             // 
@@ -507,7 +507,7 @@ namespace VELSAVEL
             this.textBox5_06.TabIndex = 30;
             this.textBox5_06.Text = "1.00";
             this.textBox5_06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_06.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_06.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_06
             // 
@@ -520,7 +520,7 @@ namespace VELSAVEL
             this.textBox4_06.TabIndex = 29;
             this.textBox4_06.Text = "0.00";
             this.textBox4_06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_06.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_06.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_06
             // 
@@ -533,7 +533,7 @@ namespace VELSAVEL
             this.textBox3_06.TabIndex = 28;
             this.textBox3_06.Text = "7.0000";
             this.textBox3_06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_06.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_06.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_06
             // 
@@ -566,7 +566,7 @@ namespace VELSAVEL
             this.textBox5_07.TabIndex = 35;
             this.textBox5_07.Text = "1.00";
             this.textBox5_07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_07.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_07.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_07
             // 
@@ -579,7 +579,7 @@ namespace VELSAVEL
             this.textBox4_07.TabIndex = 34;
             this.textBox4_07.Text = "0.00";
             this.textBox4_07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_07.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_07.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_07
             // 
@@ -592,7 +592,7 @@ namespace VELSAVEL
             this.textBox3_07.TabIndex = 33;
             this.textBox3_07.Text = "7.0000";
             this.textBox3_07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_07.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_07.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_07
             // 
@@ -625,7 +625,7 @@ namespace VELSAVEL
             this.textBox5_08.TabIndex = 40;
             this.textBox5_08.Text = "1.00";
             this.textBox5_08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_08.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_08.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_08
             // 
@@ -638,7 +638,7 @@ namespace VELSAVEL
             this.textBox4_08.TabIndex = 39;
             this.textBox4_08.Text = "0.00";
             this.textBox4_08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_08.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_08.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_08
             // 
@@ -651,7 +651,7 @@ namespace VELSAVEL
             this.textBox3_08.TabIndex = 38;
             this.textBox3_08.Text = "7.0000";
             this.textBox3_08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_08.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_08.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_08
             // 
@@ -684,7 +684,7 @@ namespace VELSAVEL
             this.textBox5_09.TabIndex = 45;
             this.textBox5_09.Text = "1.00";
             this.textBox5_09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_09.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_09.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_09
             // 
@@ -697,7 +697,7 @@ namespace VELSAVEL
             this.textBox4_09.TabIndex = 44;
             this.textBox4_09.Text = "0.00";
             this.textBox4_09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_09.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_09.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_09
             // 
@@ -710,7 +710,7 @@ namespace VELSAVEL
             this.textBox3_09.TabIndex = 43;
             this.textBox3_09.Text = "7.0000";
             this.textBox3_09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_09.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_09.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_09
             // 
@@ -743,7 +743,7 @@ namespace VELSAVEL
             this.textBox5_10.TabIndex = 50;
             this.textBox5_10.Text = "1.00";
             this.textBox5_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_10.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_10.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_10
             // 
@@ -756,7 +756,7 @@ namespace VELSAVEL
             this.textBox4_10.TabIndex = 49;
             this.textBox4_10.Text = "0.00";
             this.textBox4_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_10.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_10.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_10
             // 
@@ -769,7 +769,7 @@ namespace VELSAVEL
             this.textBox3_10.TabIndex = 48;
             this.textBox3_10.Text = "7.0000";
             this.textBox3_10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_10.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_10.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_10
             // 
@@ -802,7 +802,7 @@ namespace VELSAVEL
             this.textBox5_20.TabIndex = 100;
             this.textBox5_20.Text = "1.00";
             this.textBox5_20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_20.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_20.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_20
             // 
@@ -815,7 +815,7 @@ namespace VELSAVEL
             this.textBox4_20.TabIndex = 99;
             this.textBox4_20.Text = "0.00";
             this.textBox4_20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_20.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_20.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_20
             // 
@@ -828,7 +828,7 @@ namespace VELSAVEL
             this.textBox3_20.TabIndex = 98;
             this.textBox3_20.Text = "7.0000";
             this.textBox3_20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_20.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_20.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_20
             // 
@@ -861,7 +861,7 @@ namespace VELSAVEL
             this.textBox5_19.TabIndex = 95;
             this.textBox5_19.Text = "1.00";
             this.textBox5_19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_19.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_19.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_19
             // 
@@ -874,7 +874,7 @@ namespace VELSAVEL
             this.textBox4_19.TabIndex = 94;
             this.textBox4_19.Text = "0.00";
             this.textBox4_19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_19.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_19.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_19
             // 
@@ -887,7 +887,7 @@ namespace VELSAVEL
             this.textBox3_19.TabIndex = 93;
             this.textBox3_19.Text = "7.0000";
             this.textBox3_19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_19.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_19.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_19
             // 
@@ -920,7 +920,7 @@ namespace VELSAVEL
             this.textBox5_18.TabIndex = 90;
             this.textBox5_18.Text = "1.00";
             this.textBox5_18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_18.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_18.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_18
             // 
@@ -933,7 +933,7 @@ namespace VELSAVEL
             this.textBox4_18.TabIndex = 89;
             this.textBox4_18.Text = "0.00";
             this.textBox4_18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_18.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_18.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_18
             // 
@@ -946,7 +946,7 @@ namespace VELSAVEL
             this.textBox3_18.TabIndex = 88;
             this.textBox3_18.Text = "7.0000";
             this.textBox3_18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_18.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_18.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_18
             // 
@@ -979,7 +979,7 @@ namespace VELSAVEL
             this.textBox5_17.TabIndex = 85;
             this.textBox5_17.Text = "1.00";
             this.textBox5_17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_17.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_17.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_17
             // 
@@ -992,7 +992,7 @@ namespace VELSAVEL
             this.textBox4_17.TabIndex = 84;
             this.textBox4_17.Text = "0.00";
             this.textBox4_17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_17.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_17.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_17
             // 
@@ -1005,7 +1005,7 @@ namespace VELSAVEL
             this.textBox3_17.TabIndex = 83;
             this.textBox3_17.Text = "7.0000";
             this.textBox3_17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_17.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_17.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_17
             // 
@@ -1038,7 +1038,7 @@ namespace VELSAVEL
             this.textBox5_16.TabIndex = 80;
             this.textBox5_16.Text = "1.00";
             this.textBox5_16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_16.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_16.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_16
             // 
@@ -1051,7 +1051,7 @@ namespace VELSAVEL
             this.textBox4_16.TabIndex = 79;
             this.textBox4_16.Text = "0.00";
             this.textBox4_16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_16.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_16.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_16
             // 
@@ -1064,7 +1064,7 @@ namespace VELSAVEL
             this.textBox3_16.TabIndex = 78;
             this.textBox3_16.Text = "7.0000";
             this.textBox3_16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_16.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_16.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_16
             // 
@@ -1097,7 +1097,7 @@ namespace VELSAVEL
             this.textBox5_15.TabIndex = 75;
             this.textBox5_15.Text = "1.00";
             this.textBox5_15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_15.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_15.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_15
             // 
@@ -1110,7 +1110,7 @@ namespace VELSAVEL
             this.textBox4_15.TabIndex = 74;
             this.textBox4_15.Text = "0.00";
             this.textBox4_15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_15.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_15.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_15
             // 
@@ -1123,7 +1123,7 @@ namespace VELSAVEL
             this.textBox3_15.TabIndex = 73;
             this.textBox3_15.Text = "7.0000";
             this.textBox3_15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_15.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_15.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_15
             // 
@@ -1156,7 +1156,7 @@ namespace VELSAVEL
             this.textBox5_14.TabIndex = 70;
             this.textBox5_14.Text = "1.00";
             this.textBox5_14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_14.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_14.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_14
             // 
@@ -1169,7 +1169,7 @@ namespace VELSAVEL
             this.textBox4_14.TabIndex = 69;
             this.textBox4_14.Text = "0.00";
             this.textBox4_14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_14.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_14.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_14
             // 
@@ -1182,7 +1182,7 @@ namespace VELSAVEL
             this.textBox3_14.TabIndex = 68;
             this.textBox3_14.Text = "7.0000";
             this.textBox3_14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_14.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_14.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_14
             // 
@@ -1215,7 +1215,7 @@ namespace VELSAVEL
             this.textBox5_13.TabIndex = 65;
             this.textBox5_13.Text = "1.00";
             this.textBox5_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_13.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_13.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_13
             // 
@@ -1228,7 +1228,7 @@ namespace VELSAVEL
             this.textBox4_13.TabIndex = 64;
             this.textBox4_13.Text = "0.00";
             this.textBox4_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_13.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_13.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_13
             // 
@@ -1241,7 +1241,7 @@ namespace VELSAVEL
             this.textBox3_13.TabIndex = 63;
             this.textBox3_13.Text = "7.0000";
             this.textBox3_13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_13.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_13.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_13
             // 
@@ -1274,7 +1274,7 @@ namespace VELSAVEL
             this.textBox5_12.TabIndex = 60;
             this.textBox5_12.Text = "1.00";
             this.textBox5_12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_12.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_12.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_12
             // 
@@ -1287,7 +1287,7 @@ namespace VELSAVEL
             this.textBox4_12.TabIndex = 59;
             this.textBox4_12.Text = "0.00";
             this.textBox4_12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_12.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_12.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_12
             // 
@@ -1300,7 +1300,7 @@ namespace VELSAVEL
             this.textBox3_12.TabIndex = 58;
             this.textBox3_12.Text = "7.0000";
             this.textBox3_12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_12.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_12.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox1_12
             // 
@@ -1324,7 +1324,7 @@ namespace VELSAVEL
             this.textBox5_11.TabIndex = 55;
             this.textBox5_11.Text = "1.00";
             this.textBox5_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox5_11.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox5_11.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox4_11
             // 
@@ -1337,7 +1337,7 @@ namespace VELSAVEL
             this.textBox4_11.TabIndex = 54;
             this.textBox4_11.Text = "0.00";
             this.textBox4_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox4_11.Leave += new System.EventHandler(this.textBox5_20_Leave);
+            this.textBox4_11.Leave += new System.EventHandler(this.textBoxTwoDecimals_Leave);
             // 
             // textBox3_11
             // 
@@ -1350,7 +1350,7 @@ namespace VELSAVEL
             this.textBox3_11.TabIndex = 53;
             this.textBox3_11.Text = "7.0000";
             this.textBox3_11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBox3_11.Leave += new System.EventHandler(this.textBox3_20_Leave);
+            this.textBox3_11.Leave += new System.EventHandler(this.textBoxFourDecimals_Leave);
             // 
             // textBox2_11
             // 

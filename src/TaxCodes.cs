@@ -228,7 +228,7 @@ public partial class TaxCodes : Form
     }
 
 
-    private void textBox5_20_Leave(object sender, EventArgs e)
+    private void textBoxTwoDecimals_Leave(object sender, EventArgs e)
     {
         TextBox t = sender as TextBox;
 
@@ -246,7 +246,7 @@ public partial class TaxCodes : Form
     }
 
 
-    private void textBox3_20_Leave(object sender, EventArgs e)
+    private void textBoxFourDecimals_Leave(object sender, EventArgs e)
     {
         TextBox t = sender as TextBox;
 
@@ -333,7 +333,7 @@ public partial class TaxCodes : Form
 
     public static decimal calculateTaxCodeDiscount(decimal cost, decimal price, string taxCode)
     {
-        decimal discount1    = 0.00M;
+        decimal discount      = 0.00M;
         decimal taxMultiplier = 1.00M;
 
         for (int y=1; y<=20; y++)
@@ -351,14 +351,14 @@ public partial class TaxCodes : Form
         // multiplier of zero therefore returns 0.
         if (taxMultiplier>0.00M)
         {
-            discount1 = price * taxMultiplier;
+            discount = price * taxMultiplier;
         }
         else
         {
-            discount1 = cost * Math.Abs(taxMultiplier);
+            discount = cost * Math.Abs(taxMultiplier);
         }
 
-        return discount1;
+        return discount;
     }
 
 

@@ -237,8 +237,8 @@ public class WindowTests : IDisposable
 			TextBox[,] boxes = (TextBox[,])typeof(TaxCodes).GetField("TextBoxes", Private).GetValue(dialog);
 			boxes[3, 1].Text = "";                         // rate of the blank code
 			boxes[4, 1].Text = "x";                        // its maximum
-			typeof(TaxCodes).GetMethod("textBox3_20_Leave", Private).Invoke(dialog, new object[] { boxes[3, 1], EventArgs.Empty });
-			typeof(TaxCodes).GetMethod("textBox5_20_Leave", Private).Invoke(dialog, new object[] { boxes[4, 1], EventArgs.Empty });
+			typeof(TaxCodes).GetMethod("textBoxFourDecimals_Leave", Private).Invoke(dialog, new object[] { boxes[3, 1], EventArgs.Empty });
+			typeof(TaxCodes).GetMethod("textBoxTwoDecimals_Leave", Private).Invoke(dialog, new object[] { boxes[4, 1], EventArgs.Empty });
 			Assert.Equal(new[] { "0.0000", "0.00" }, new[] { boxes[3, 1].Text, boxes[4, 1].Text });
 			typeof(TaxCodes).GetMethod("buttonSave_Click", Private).Invoke(dialog, new object[] { null, EventArgs.Empty });
 		}
