@@ -12,7 +12,7 @@ using Xunit;
 
 /// <summary>
 /// The POS window on a scratch copy of the sample data, driven through the handlers the designer
-/// wires (issues 2, 4, 5, 6, 7). Nothing here may show a dialog or start Notepad.
+/// wires. Nothing here may show a dialog or start Notepad.
 /// </summary>
 public class WindowTests : IDisposable
 {
@@ -122,7 +122,7 @@ public class WindowTests : IDisposable
 		form.Sell("CHECK");
 	}
 
-	// ---- issue 2: the window builds and loads ----
+	// ---- the window builds and loads ----
 
 	[Fact]
 	public void LoadShowsTodayInvoiceNumberCompanyAndNoPlaceholders()
@@ -145,7 +145,7 @@ public class WindowTests : IDisposable
 				Assert.Equal("textBox" + columns[col] + row, Box(col, row)?.Name);
 	}
 
-	// ---- issue 4: rows, lookup, tax codes, totals, keys ----
+	// ---- rows, lookup, tax codes, totals, keys ----
 
 	[Fact]
 	public void LookedUpRowsAndTotalsPerTaxCode()
@@ -320,7 +320,7 @@ public class WindowTests : IDisposable
 		Assert.Equal(new[] { "Line 1", "Line 2" }, new[] { LineLabel(1), LineLabel(2) });
 	}
 
-	// ---- issue 5: selling and the page ----
+	// ---- selling and the page ----
 
 	[Fact]
 	public void CashSaleUpdatesStockLogsTotalsCustomerAndInvoiceNumber()
@@ -387,7 +387,7 @@ public class WindowTests : IDisposable
 		Assert.DoesNotContain(first, estimate[differ]);
 	}
 
-	// ---- issue 6: views, zeroing, exports (after two sales) ----
+	// ---- views, zeroing, exports (after two sales) ----
 
 	[Fact]
 	public void ViewsShowTheSalesFigures()
@@ -441,7 +441,7 @@ public class WindowTests : IDisposable
 		Assert.StartsWith("218-555-0202 ", txt[2]);
 	}
 
-	// ---- issue 7: customer, saved invoices, pick list, settings, Help texts ----
+	// ---- customer, saved invoices, pick list, settings, Help texts ----
 
 	[Fact]
 	public void PhoneFillsACustomerStoredByASale()
