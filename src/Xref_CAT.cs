@@ -11,7 +11,7 @@ public class Xref_CAT
 
 		private static string fileName;
 
-		private string partNumber = HON_Files.fit("", 18);
+		private string partNumber = HON_Files.fit("", keyLength);
 		private string description = HON_Files.fit("", 30);
 		private string costPrice = HON_Files.fit("", 8);
 		private string listPrice = HON_Files.fit("", 8);
