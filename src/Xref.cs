@@ -1266,8 +1266,10 @@ public class Xref
 				uPN = "OMC" + uPN.Substring(3);
 			}
 
-			//Valid prefix AND NOT 303, and nothing found in YAMAHA or REC
-			if (ValidPrefixConsiderYamaha(fp, uPN))
+			//Valid prefix AND NOT 303, and nothing found in YAMAHA or REC; a Mercury number with
+			// its group goes on to the Mercury branch
+			if (!(fp.Equals("MER") && uPN.Contains("-") && (uPN.IndexOf('-') <= 7))
+				&& ValidPrefixConsiderYamaha(fp, uPN))
 			{
 				string pnTemp = uPN.Remove(0, 3);
 				pnTemp = pnTemp.Trim();

@@ -38,6 +38,7 @@ public class XrefTests
 	[InlineData("OMC0012345", "OMC 0012345", "GEARCASE SEAL", "12.50", "A-01")]
 	[InlineData("12-345", "MER 12-345", "WATER PUMP KIT", "39.95", "C-03")]			// Mercury group
 	[InlineData("MER345", "MER 12-345", "WATER PUMP KIT", "39.95", "C-03")]
+	[InlineData("MER12-345", "MER 12-345", "WATER PUMP KIT", "39.95", "C-03")]		// as the invoice shows it
 	[InlineData("6E512345", "YAM 6E5-12345-00-00", "OIL FILTER", "14.00", "")]		// markup 1.40 on cost
 	[InlineData("18-7020", "SIE 18-7020", "FUEL FILTER", "7.95", "B-02")]				// found by the prefix loop
 	[InlineData("OMC0054321", "OMC 0054321", "SHOP IMPELLER KIT", "29.95", "A-02")]	// locked stock record
